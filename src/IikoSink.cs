@@ -1,0 +1,52 @@
+using System;
+using Resto.Front.Api;
+using Serilog;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension
+{
+    public static class LoggerSinkConfigurationExtensions
+    {
+        public static LoggerConfiguration IikoSink(this Serilog.Configuration.LoggerSinkConfiguration loggerConfiguration,
+            IFormatProvider formatProvider = null)
+        {
+            return loggerConfiguration.Sink(new LogEventSinks.IikoSink(formatProvider));
+        }
+    }
+}
+
+namespace Plugin.Extension.LogEventSinks
+{
+    public class IikoSink : ILogEventSink
+    {
+        private readonly IFormatProvider _formatProvider;
+
+        public IikoSink(IFormatProvider formatProvider)
+        {
+            _formatProvider = formatProvider;
+        }
+
+        public void Emit(LogEvent logEvent)
+        {
+            var message = logEvent.RenderMessage(_formatProvider);
+
+            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            {
+                PluginContext.Log.Error(message, logEvent.Exception);
+            }
+            else if (logEvent.Level == LogEventLevel.Error)
+            {
+                PluginContext.Log.Error(message);
+            }
+            else if (logEvent.Level == LogEventLevel.Information)
+            {
+                PluginContext.Log.Info(message);
+            }
+            else
+            {
+                PluginContext.Log.Warn(message);
+            }
+        }
+    }
+}
