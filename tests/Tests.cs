@@ -1,0 +1,34 @@
+using System.Globalization;
+using Serilog;
+using Xunit;
+
+namespace Plugin.Extension.Tests
+{
+    public class Tests
+    {
+        [Fact]
+        public void IikoSinkSendsEachLevelToItsMethodRenderedWithTheFormatProvider()
+        {
+            var output = new StringWriter();
+            Console.SetOut(output);
+            var logger = new LoggerConfiguration().MinimumLevel.Debug()
+                .WriteTo.IikoSink(new CultureInfo("de-DE")).CreateLogger();
+
+            logger.Information("Total {Total}", 12.5);
+            logger.Error("Failed");
+            logger.Error(new InvalidOperationException("boom"), "Crashed");
+            logger.Debug("Debug");
+            logger.Fatal("Fatal");
+
+            Assert.Equal(
+                new[] { "INFO Total 12,5", "ERROR Failed", "ERROR Crashed System.InvalidOperationException: boom", "WARN Debug", "WARN Fatal" },
+                output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+        }
+
+        [Fact]
+        public void DebugBuildIsDev()
+        {
+            Assert.Equal("dev", Consts.ReleaseType);
+        }
+    }
+}
