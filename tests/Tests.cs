@@ -17,11 +17,13 @@ namespace Plugin.Extension.Tests
             logger.Information("Total {Total}", 12.5);
             logger.Error("Failed");
             logger.Error(new InvalidOperationException("boom"), "Crashed");
+            logger.Warning("Warn");
             logger.Debug("Debug");
-            logger.Fatal("Fatal");
+            logger.Fatal(new InvalidOperationException("lost"), "Fatal");
 
             Assert.Equal(
-                new[] { "INFO Total 12,5", "ERROR Failed", "ERROR Crashed System.InvalidOperationException: boom", "WARN Debug", "WARN Fatal" },
+                new[] { "INFO Total 12,5", "ERROR Failed", "ERROR Crashed System.InvalidOperationException: boom", "WARN Warn", "INFO Debug",
+                    "ERROR Fatal System.InvalidOperationException: lost" },
                 output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
         }
 
